@@ -29,29 +29,22 @@ namespace ICU4N.Globalization
         /// </summary>
         public IReadOnlyDictionary<string, string> GetDataTable(CultureInfo culture)
         {
-            var table = new Dictionary<string, string>();
-            while (true)
-            {
-                using (Stream stream = assembly.GetManifestResourceStream(culture.Name + ".txt"))
-                {
-                    if (stream != null)
-                    {
-                        using (var reader = new StreamReader(stream, Encoding.UTF8))
-                        {
-                            string line;
-                            while ((line = reader.ReadLine()) != null)
-                            {
-                                int equals = line.IndexOf('=');
-                                table[line.Substring(0, equals)] = line.Substring(equals + 1);
-                            }
-                        }
-                        return table;
-                    }
-                }
-                if (culture.Name.Length == 0)
-                    return table;
+            Stream stream;
+            while ((stream = assembly.GetManifestResourceStream(culture.Name + ".txt")) == null && culture.Name.Length > 0)
                 culture = culture.Parent;
+            var table = new Dictionary<string, string>();
+            if (stream == null)
+                return table;
+            using (var reader = new StreamReader(stream, Encoding.UTF8))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    int equals = line.IndexOf('=');
+                    table[line.Substring(0, equals)] = line.Substring(equals + 1);
+                }
             }
+            return table;
         }
     }
 }
